@@ -70,6 +70,7 @@ namespace AlreTro.BatmassIo.Thermo {
                 // The factory may return a reader that exists but failed to open. IsOpen and
                 // IsError are checked as well as null.
                 if (_raw is null || !_raw.IsOpen || _raw.IsError) {
+                    _raw = null;
                     return Task.FromResult(new OpenResponse {
                         Error = new ErrorStatus {
                             IsError = true,
@@ -80,6 +81,8 @@ namespace AlreTro.BatmassIo.Thermo {
                 }
 
                 if (!_raw.HasMsData) {
+                    _raw.Dispose();
+                    _raw = null;
                     return Task.FromResult(new OpenResponse {
                         Error = new ErrorStatus {
                             IsError = true,
@@ -104,7 +107,7 @@ namespace AlreTro.BatmassIo.Thermo {
                 for (int i = 0; i < countMs; i++) {
                     sources.Add(new SourceDescription {
                         Description = $"Thermo Device.MS #{i + 1}",
-                        SourceType = SourceDescription.Types.SourceType.Ms
+                        SourceType = SourceDescription.Types.SourceType.MassSpecSource
                     });
                 }
                 OpenResponse resp = new OpenResponse {
@@ -183,7 +186,7 @@ namespace AlreTro.BatmassIo.Thermo {
                 return Task.FromResult(new SelectSourceResponse {
                     Request = request,
                     IsSelected = true,
-                    SourceType = SourceType.Undetermined
+                    SourceType = SourceType.MassSpec
                 });
             }
         }
@@ -436,9 +439,10 @@ namespace AlreTro.BatmassIo.Thermo {
                         }
                     }
 
-                    // On an invalid request nothing is queued. The stream simply ends with no
-                    // frames and carries no error message.
+                    // On an invalid request only the error is queued, in a response with no
+                    // frames, and the stream ends after it.
                     if (e != null) {
+                        q.Add(new GetFramesResponse { Error = e });
                         q.CompleteAdding();
                         return;
                     }
@@ -895,8 +899,8 @@ namespace AlreTro.BatmassIo.Thermo {
 
                     // loop through the blocking collection and write 
                     // the generated batch responses
-                    while (!q.IsCompleted) {
-                        await responseStream.WriteAsync(q.Take());
+                    foreach (GetFramesResponse resp in q.GetConsumingEnumerable()) {
+                        await responseStream.WriteAsync(resp);
                     }
                     // wait for the background thread to finish its job
                     backgroundThread.Join();
@@ -924,7 +928,7 @@ namespace AlreTro.BatmassIo.Thermo {
             /// 0 up to and including the count are tried. Errors from a device that cannot be
             /// selected are skipped, and all other errors are rethrown.
             /// </summary>
-            private static void DumpIsolationInfo(IRawDataPlus rawFile, IList<int> scanRange) {
+            internal static void DumpIsolationInfo(IRawDataPlus rawFile, IList<int> scanRange) {
                 int instrumentCount = rawFile.GetInstrumentCountOfType(Device.MS);
                 for (int i = 0; i <= instrumentCount; i++) {
                     try {
@@ -962,8 +966,7 @@ namespace AlreTro.BatmassIo.Thermo {
             }
 
             private static void ScanMs2Header() {
-                // The header lists ten columns, but each row written below has twelve fields.
-                Console.WriteLine("instrumentId, scanNum, msOrder, rt, precursorMass, isolationWidth, isolationWidthOffset, monoMz, activation, energy");
+                Console.WriteLine("instrumentId, scanNum, msOrder, rt, precursorMass, isolationWidth, isolationWidthOffset, monoMz, activation, energy, masterScanNumber, ionizationMode");
             }
 
             private static void ScanMs2Info(IRawDataPlus raw, int scan, int instrumentId) {
