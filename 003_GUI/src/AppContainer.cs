@@ -23,13 +23,15 @@ namespace GUI
 
             /// Remove default click handler (otherwise CTRL-click removes
             /// the tab)
-            object eventInstance = typeof(Control).GetField("EventClick",
+            object eventInstance = (typeof(Control).GetField("EventClick",
                 System.Reflection.BindingFlags.Static |
-                System.Reflection.BindingFlags.NonPublic).GetValue(this);
+                System.Reflection.BindingFlags.NonPublic) ?? typeof(Control).GetField("ClickEvent",
+                System.Reflection.BindingFlags.Static |
+                System.Reflection.BindingFlags.NonPublic)).GetValue(this);
 
-            // The Click delegates live in the protected Events list keyed by the private static
-            // EventClick field, so both are read by reflection; a renamed framework field makes
-            // GetField return null and this constructor throw.
+            // The Click delegates live in the protected Events list keyed by a private static
+            // field, EventClick in the .NET Framework and ClickEvent in Mono, so both are read by
+            // reflection.
             EventHandlerList events = (EventHandlerList)this.GetType().GetProperty("Events",
                 System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(this, null);
 
