@@ -22,9 +22,9 @@ namespace ThermoFisher.CommonCore.Data.FilterEnums {
 
     public enum MSOrderType { Ms, Ms2, Ms3 }
 
-    public enum ActivationType { CollisionInducedDissociation, HigherEnergyCollisionalDissociation, ElectronTransferDissociation }
+    public enum ActivationType { CollisionInducedDissociation, HigherEnergyCollisionalDissociation }
 
-    public enum IonizationModeType { ElectroSpray, NanoSpray }
+    public enum IonizationModeType { ElectroSpray }
 }
 
 namespace ThermoFisher.CommonCore.Data.Interfaces {
