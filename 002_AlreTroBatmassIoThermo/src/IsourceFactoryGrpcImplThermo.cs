@@ -70,6 +70,7 @@ namespace AlreTro.BatmassIo.Thermo {
                 // The factory may return a reader that exists but failed to open. IsOpen and
                 // IsError are checked as well as null.
                 if (_raw is null || !_raw.IsOpen || _raw.IsError) {
+                    _raw?.Dispose();
                     _raw = null;
                     return Task.FromResult(new OpenResponse {
                         Error = new ErrorStatus {
@@ -513,8 +514,8 @@ namespace AlreTro.BatmassIo.Thermo {
 
                             scanEventForScanNum = raw_.GetScanEventForScanNumber(curScanNum);
 
-                            // A polarity value not listed here throws and aborts the producer
-                            // thread.
+                            // A polarity value not listed here throws, and the stream ends
+                            // with an error.
                             switch (scanEventForScanNum.Polarity) {
                                 case PolarityType.Positive:
                                     ms.Polarity = Polarity.Types.Type.Positive;
@@ -892,7 +893,21 @@ namespace AlreTro.BatmassIo.Thermo {
             public override async Task GetFramesByIndex(GetFramesByIndexRequest request, IServerStreamWriter<GetFramesResponse> responseStream, ServerCallContext context) {
                 using (BlockingCollection<GetFramesResponse> q = new BlockingCollection<GetFramesResponse>()) {
                     Thread backgroundThread = new Thread(() => {
-                        GetFramesByIndexImplParseloop(request, q);
+                        try {
+                            GetFramesByIndexImplParseloop(request, q);
+                        } catch (ObjectDisposedException) {
+                            // The call ended early and disposed the queue; the rest of the range
+                            // is not parsed.
+                        } catch (Exception ex) {
+                            // A scan that cannot be parsed ends the stream with an error.
+                            q.Add(new GetFramesResponse {
+                                Error = new ErrorStatus {
+                                    IsError = true,
+                                    Message = $"Error reading frames: {ex.Message}"
+                                }
+                            });
+                            q.CompleteAdding();
+                        }
                     });
                     // start the background thread
                     backgroundThread.Start();

@@ -208,6 +208,22 @@ public class ServerTests : IDisposable {
     }
 
     [Fact]
+    public void AScanThatCannotBeParsedEndsTheStreamWithAnError() {
+        string bad = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".raw");
+        File.WriteAllText(bad, File.ReadAllText(Sample).Replace("[2, 499.75, 1, null, null]", "[2, 499.75, \"x\", null, null]"));
+        try {
+            Assert.Null(Open(bad).Error);
+            Assert.True(_factory.SelectDataSource(new SelectSourceRequest { SourceIdx = 0 }).IsSelected);
+            GetFramesResponse response = GetFrames(0, 4).Single();
+            Assert.StartsWith("Error reading frames: ", response.Error.Message);
+            Assert.Empty(response.Frames);
+            Assert.Equal(4, _frames.FramesCount(new FramesCountRequest()).FramesCount);
+        } finally {
+            File.Delete(bad);
+        }
+    }
+
+    [Fact]
     public void OptionKeysMatchInBothSpellings() {
         OpenAndSelectSample();
         foreach (string key in new[] { "PREFER_CENTROID", "PreferCentroid", "require_centroid" }) {
